@@ -15,6 +15,15 @@ namespace CALLALIN
             RegisterRoutes(RouteTable.Routes);
         }
 
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute(
+                "Default",
+                "{controller}/{action}/{id}",
+                new { controller = "Poll", action = "Index", id = UrlParameter.Optional }
+            );
+        }
+
 
     }
 }

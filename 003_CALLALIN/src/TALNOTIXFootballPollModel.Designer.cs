@@ -1,3 +1,13 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("FootballPollModel", "FK_Votes_Teams", "Teams", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(CALLALIN.Team), "Votes", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CALLALIN.Vote), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("FootballPollModel", "FK_Votes_Users", "Users", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(CALLALIN.User), "Votes", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CALLALIN.Vote), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("FootballPollModel", "FK_Votes_VoteSource", "VoteSource", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(CALLALIN.VoteSource), "Votes", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CALLALIN.Vote), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("FootballPollModel", "FK_Users_Role", "Role", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(CALLALIN.Role), "User", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CALLALIN.User), true)]
+
+#endregion
+
 namespace CALLALIN
 {
     #region Contexts
@@ -5,7 +15,7 @@ namespace CALLALIN
     /// <summary>
     /// There are no comments for FootballPollEntities in the schema.
     /// </summary>
-    public partial class FootballPollEntities : global::System.Data.Objects.ObjectContext
+    public partial class FootballPollEntities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -30,7 +40,7 @@ namespace CALLALIN
         /// <summary>
         /// Initialize a new FootballPollEntities object.
         /// </summary>
-        public FootballPollEntities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "FootballPollEntities")
+        public FootballPollEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "FootballPollEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
             OnContextCreated();
@@ -44,11 +54,11 @@ namespace CALLALIN
         #endregion
 
         #region ObjectSet Properties
-        global::System.Data.Objects.ObjectSet<sysdiagram> _sysdiagrams;
+        global::System.Data.Entity.Core.Objects.ObjectSet<sysdiagram> _sysdiagrams;
         /// <summary>
         /// There are no comments for sysdiagrams in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<sysdiagram> sysdiagrams
+        public global::System.Data.Entity.Core.Objects.ObjectSet<sysdiagram> sysdiagrams
         {
             get
             {
@@ -59,11 +69,11 @@ namespace CALLALIN
                 return _sysdiagrams;
             }
         }
-        global::System.Data.Objects.ObjectSet<Team> _Teams;
+        global::System.Data.Entity.Core.Objects.ObjectSet<Team> _Teams;
         /// <summary>
         /// There are no comments for Teams in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Team> Teams
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Team> Teams
         {
             get
             {
@@ -74,11 +84,11 @@ namespace CALLALIN
                 return _Teams;
             }
         }
-        global::System.Data.Objects.ObjectSet<User> _Users;
+        global::System.Data.Entity.Core.Objects.ObjectSet<User> _Users;
         /// <summary>
         /// There are no comments for Users in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<User> Users
+        public global::System.Data.Entity.Core.Objects.ObjectSet<User> Users
         {
             get
             {
@@ -89,11 +99,11 @@ namespace CALLALIN
                 return _Users;
             }
         }
-        global::System.Data.Objects.ObjectSet<Vote> _Votes;
+        global::System.Data.Entity.Core.Objects.ObjectSet<Vote> _Votes;
         /// <summary>
         /// There are no comments for Votes in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Vote> Votes
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Vote> Votes
         {
             get
             {
@@ -104,11 +114,11 @@ namespace CALLALIN
                 return _Votes;
             }
         }
-        global::System.Data.Objects.ObjectSet<VoteSource> _VoteSources;
+        global::System.Data.Entity.Core.Objects.ObjectSet<VoteSource> _VoteSources;
         /// <summary>
         /// There are no comments for VoteSources in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<VoteSource> VoteSources
+        public global::System.Data.Entity.Core.Objects.ObjectSet<VoteSource> VoteSources
         {
             get
             {
@@ -119,11 +129,11 @@ namespace CALLALIN
                 return _VoteSources;
             }
         }
-        global::System.Data.Objects.ObjectSet<VotingPeriod> _VotingPeriods;
+        global::System.Data.Entity.Core.Objects.ObjectSet<VotingPeriod> _VotingPeriods;
         /// <summary>
         /// There are no comments for VotingPeriods in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<VotingPeriod> VotingPeriods
+        public global::System.Data.Entity.Core.Objects.ObjectSet<VotingPeriod> VotingPeriods
         {
             get
             {
@@ -134,11 +144,11 @@ namespace CALLALIN
                 return _VotingPeriods;
             }
         }
-        global::System.Data.Objects.ObjectSet<Role> _Roles;
+        global::System.Data.Entity.Core.Objects.ObjectSet<Role> _Roles;
         /// <summary>
         /// There are no comments for Roles in the schema.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Role> Roles
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Role> Roles
         {
             get
             {
@@ -216,29 +226,29 @@ namespace CALLALIN
         /// </summary>
         /// <param name="startDate">No Metadata Documentation available.</param>
         /// <param name="endDate">No Metadata Documentation available.</param>
-        public global::System.Data.Objects.ObjectResult<RankedTeams> GetCurrentTeamRankedByPoints(global::System.Nullable<global::System.DateTime> startDate, global::System.Nullable<global::System.DateTime> endDate)
+        public global::System.Data.Entity.Core.Objects.ObjectResult<RankedTeams> GetCurrentTeamRankedByPoints(global::System.Nullable<global::System.DateTime> startDate, global::System.Nullable<global::System.DateTime> endDate)
         {
 
-            global::System.Data.Objects.ObjectParameter startDateParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter startDateParameter;
 
             if ((startDate.HasValue == true))
             {
-                startDateParameter = new global::System.Data.Objects.ObjectParameter("StartDate", startDate);
+                startDateParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("StartDate", startDate);
             }
             else
             {
-                startDateParameter = new global::System.Data.Objects.ObjectParameter("StartDate", typeof(global::System.DateTime));
+                startDateParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("StartDate", typeof(global::System.DateTime));
             }
 
-            global::System.Data.Objects.ObjectParameter endDateParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter endDateParameter;
 
             if ((endDate.HasValue == true))
             {
-                endDateParameter = new global::System.Data.Objects.ObjectParameter("EndDate", endDate);
+                endDateParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("EndDate", endDate);
             }
             else
             {
-                endDateParameter = new global::System.Data.Objects.ObjectParameter("EndDate", typeof(global::System.DateTime));
+                endDateParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("EndDate", typeof(global::System.DateTime));
             }
             return base.ExecuteFunction<RankedTeams>("GetCurrentTeamRankedByPoints", startDateParameter, endDateParameter);
         }
@@ -247,18 +257,18 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         /// <param name="userName">No Metadata Documentation available.</param>
-        public global::System.Data.Objects.ObjectResult<MostRecentVoteByUser> GetMostRecentVoteByUserName(string userName)
+        public global::System.Data.Entity.Core.Objects.ObjectResult<MostRecentVoteByUser> GetMostRecentVoteByUserName(string userName)
         {
 
-            global::System.Data.Objects.ObjectParameter userNameParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter userNameParameter;
 
             if ((userName != null))
             {
-                userNameParameter = new global::System.Data.Objects.ObjectParameter("UserName", userName);
+                userNameParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("UserName", userName);
             }
             else
             {
-                userNameParameter = new global::System.Data.Objects.ObjectParameter("UserName", typeof(string));
+                userNameParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("UserName", typeof(string));
             }
             return base.ExecuteFunction<MostRecentVoteByUser>("GetMostRecentVoteByUserName", userNameParameter);
         }
@@ -267,18 +277,18 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         /// <param name="userName">No Metadata Documentation available.</param>
-        public global::System.Data.Objects.ObjectResult<AllVoteDatesByUser> GetAllVoteDatesByUserName(string userName)
+        public global::System.Data.Entity.Core.Objects.ObjectResult<AllVoteDatesByUser> GetAllVoteDatesByUserName(string userName)
         {
 
-            global::System.Data.Objects.ObjectParameter userNameParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter userNameParameter;
 
             if ((userName != null))
             {
-                userNameParameter = new global::System.Data.Objects.ObjectParameter("UserName", userName);
+                userNameParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("UserName", userName);
             }
             else
             {
-                userNameParameter = new global::System.Data.Objects.ObjectParameter("UserName", typeof(string));
+                userNameParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("UserName", typeof(string));
             }
             return base.ExecuteFunction<AllVoteDatesByUser>("GetAllVoteDatesByUserName", userNameParameter);
         }
@@ -289,40 +299,40 @@ namespace CALLALIN
         /// <param name="startDate">No Metadata Documentation available.</param>
         /// <param name="endDate">No Metadata Documentation available.</param>
         /// <param name="userName">No Metadata Documentation available.</param>
-        public global::System.Data.Objects.ObjectResult<CurrentVotesByUser> GetCurrentVotesByUserName(global::System.Nullable<global::System.DateTime> startDate, global::System.Nullable<global::System.DateTime> endDate, string userName)
+        public global::System.Data.Entity.Core.Objects.ObjectResult<CurrentVotesByUser> GetCurrentVotesByUserName(global::System.Nullable<global::System.DateTime> startDate, global::System.Nullable<global::System.DateTime> endDate, string userName)
         {
 
-            global::System.Data.Objects.ObjectParameter startDateParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter startDateParameter;
 
             if ((startDate.HasValue == true))
             {
-                startDateParameter = new global::System.Data.Objects.ObjectParameter("StartDate", startDate);
+                startDateParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("StartDate", startDate);
             }
             else
             {
-                startDateParameter = new global::System.Data.Objects.ObjectParameter("StartDate", typeof(global::System.DateTime));
+                startDateParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("StartDate", typeof(global::System.DateTime));
             }
 
-            global::System.Data.Objects.ObjectParameter endDateParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter endDateParameter;
 
             if ((endDate.HasValue == true))
             {
-                endDateParameter = new global::System.Data.Objects.ObjectParameter("EndDate", endDate);
+                endDateParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("EndDate", endDate);
             }
             else
             {
-                endDateParameter = new global::System.Data.Objects.ObjectParameter("EndDate", typeof(global::System.DateTime));
+                endDateParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("EndDate", typeof(global::System.DateTime));
             }
 
-            global::System.Data.Objects.ObjectParameter userNameParameter;
+            global::System.Data.Entity.Core.Objects.ObjectParameter userNameParameter;
 
             if ((userName != null))
             {
-                userNameParameter = new global::System.Data.Objects.ObjectParameter("UserName", userName);
+                userNameParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("UserName", userName);
             }
             else
             {
-                userNameParameter = new global::System.Data.Objects.ObjectParameter("UserName", typeof(string));
+                userNameParameter = new global::System.Data.Entity.Core.Objects.ObjectParameter("UserName", typeof(string));
             }
             return base.ExecuteFunction<CurrentVotesByUser>("GetCurrentVotesByUserName", startDateParameter, endDateParameter, userNameParameter);
         }
@@ -335,10 +345,10 @@ namespace CALLALIN
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="Role")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="Role")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Role : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Role : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -359,7 +369,7 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Role1
         {
             get
@@ -372,7 +382,7 @@ namespace CALLALIN
                 {
                     OnRole1Changing(value);
                     ReportPropertyChanging("Role1");
-                    _Role1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Role1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Role1");
                     OnRole1Changed();
                 }
@@ -389,20 +399,20 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Users_Role", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Users_Role", "User")]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<User> Users
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<User> Users
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<User>("FootballPollModel.FK_Users_Role", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<User>("FootballPollModel.FK_Users_Role", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<User>("FootballPollModel.FK_Users_Role", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<User>("FootballPollModel.FK_Users_Role", "User", value);
                 }
             }
         }
@@ -413,10 +423,10 @@ namespace CALLALIN
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="sysdiagram")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="sysdiagram")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class sysdiagram : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class sysdiagram : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -441,7 +451,7 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String name
         {
             get
@@ -452,7 +462,7 @@ namespace CALLALIN
             {
                 OnnameChanging(value);
                 ReportPropertyChanging("name");
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("name");
                 OnnameChanged();
             }
@@ -465,7 +475,7 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 principal_id
         {
             get
@@ -476,7 +486,7 @@ namespace CALLALIN
             {
                 Onprincipal_idChanging(value);
                 ReportPropertyChanging("principal_id");
-                _principal_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _principal_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("principal_id");
                 Onprincipal_idChanged();
             }
@@ -488,7 +498,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 diagram_id
         {
@@ -502,7 +512,7 @@ namespace CALLALIN
                 {
                     Ondiagram_idChanging(value);
                     ReportPropertyChanging("diagram_id");
-                    _diagram_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _diagram_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("diagram_id");
                     Ondiagram_idChanged();
                 }
@@ -515,7 +525,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> version
         {
@@ -527,7 +537,7 @@ namespace CALLALIN
             {
                 OnversionChanging(value);
                 ReportPropertyChanging("version");
-                _version = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _version = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("version");
                 OnversionChanged();
             }
@@ -539,19 +549,19 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] definition
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
             }
             set
             {
                 OndefinitionChanging(value);
                 ReportPropertyChanging("definition");
-                _definition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _definition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("definition");
                 OndefinitionChanged();
             }
@@ -565,10 +575,10 @@ namespace CALLALIN
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="Team")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="Team")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Team : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Team : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -592,7 +602,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -606,7 +616,7 @@ namespace CALLALIN
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -619,7 +629,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String teamName
         {
@@ -631,7 +641,7 @@ namespace CALLALIN
             {
                 OnteamNameChanging(value);
                 ReportPropertyChanging("teamName");
-                _teamName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _teamName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("teamName");
                 OnteamNameChanged();
             }
@@ -643,7 +653,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String teamConference
         {
@@ -655,7 +665,7 @@ namespace CALLALIN
             {
                 OnteamConferenceChanging(value);
                 ReportPropertyChanging("teamConference");
-                _teamConference = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _teamConference = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("teamConference");
                 OnteamConferenceChanged();
             }
@@ -673,18 +683,18 @@ namespace CALLALIN
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_Teams", "Votes")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Vote> Votes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_Teams", "Votes")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Vote> Votes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Vote>("FootballPollModel.FK_Votes_Teams", "Votes");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Vote>("FootballPollModel.FK_Votes_Teams", "Votes");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Vote>("FootballPollModel.FK_Votes_Teams", "Votes", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Vote>("FootballPollModel.FK_Votes_Teams", "Votes", value);
                 }
             }
         }
@@ -695,10 +705,10 @@ namespace CALLALIN
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="User")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="User")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class User : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class User : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -722,7 +732,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -736,7 +746,7 @@ namespace CALLALIN
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -749,7 +759,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String userName
         {
@@ -761,7 +771,7 @@ namespace CALLALIN
             {
                 OnuserNameChanging(value);
                 ReportPropertyChanging("userName");
-                _userName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _userName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("userName");
                 OnuserNameChanged();
             }
@@ -774,7 +784,7 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String password
         {
             get
@@ -785,7 +795,7 @@ namespace CALLALIN
             {
                 OnpasswordChanging(value);
                 ReportPropertyChanging("password");
-                _password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("password");
                 OnpasswordChanged();
             }
@@ -797,7 +807,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String role
         {
@@ -809,7 +819,7 @@ namespace CALLALIN
             {
                 OnroleChanging(value);
                 ReportPropertyChanging("role");
-                _role = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _role = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("role");
                 OnroleChanged();
             }
@@ -826,19 +836,19 @@ namespace CALLALIN
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_Users", "Votes")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_Users", "Votes")]
         [global::System.Xml.Serialization.XmlIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Vote> Votes
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Vote> Votes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Vote>("FootballPollModel.FK_Votes_Users", "Votes");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Vote>("FootballPollModel.FK_Votes_Users", "Votes");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Vote>("FootballPollModel.FK_Votes_Users", "Votes", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Vote>("FootballPollModel.FK_Votes_Users", "Votes", value);
                 }
             }
         }
@@ -847,18 +857,18 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Users_Role", "Role")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Users_Role", "Role")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Role Role1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("FootballPollModel.FK_Users_Role", "Role").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("FootballPollModel.FK_Users_Role", "Role").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("FootballPollModel.FK_Users_Role", "Role").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("FootballPollModel.FK_Users_Role", "Role").Value = value;
             }
         }
         /// <summary>
@@ -866,17 +876,17 @@ namespace CALLALIN
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Role> Role1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Role> Role1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("FootballPollModel.FK_Users_Role", "Role");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("FootballPollModel.FK_Users_Role", "Role");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Role>("FootballPollModel.FK_Users_Role", "Role", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Role>("FootballPollModel.FK_Users_Role", "Role", value);
                 }
             }
         }
@@ -887,10 +897,10 @@ namespace CALLALIN
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="Vote")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="Vote")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Vote : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Vote : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -921,7 +931,7 @@ namespace CALLALIN
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 id
         {
             get
@@ -934,7 +944,7 @@ namespace CALLALIN
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -947,7 +957,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 teamID
         {
@@ -959,7 +969,7 @@ namespace CALLALIN
             {
                 OnteamIDChanging(value);
                 ReportPropertyChanging("teamID");
-                _teamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _teamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("teamID");
                 OnteamIDChanged();
             }
@@ -971,7 +981,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Points
         {
@@ -983,7 +993,7 @@ namespace CALLALIN
             {
                 OnPointsChanging(value);
                 ReportPropertyChanging("Points");
-                _Points = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Points = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Points");
                 OnPointsChanged();
             }
@@ -995,7 +1005,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserID
         {
@@ -1007,7 +1017,7 @@ namespace CALLALIN
             {
                 OnUserIDChanging(value);
                 ReportPropertyChanging("UserID");
-                _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserID");
                 OnUserIDChanged();
             }
@@ -1019,7 +1029,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Date
         {
@@ -1031,7 +1041,7 @@ namespace CALLALIN
             {
                 OnDateChanging(value);
                 ReportPropertyChanging("Date");
-                _Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Date");
                 OnDateChanged();
             }
@@ -1043,7 +1053,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FirstPlaceVotes
         {
@@ -1055,7 +1065,7 @@ namespace CALLALIN
             {
                 OnFirstPlaceVotesChanging(value);
                 ReportPropertyChanging("FirstPlaceVotes");
-                _FirstPlaceVotes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FirstPlaceVotes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FirstPlaceVotes");
                 OnFirstPlaceVotesChanged();
             }
@@ -1067,7 +1077,7 @@ namespace CALLALIN
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> VoteSourceID
         {
@@ -1079,7 +1089,7 @@ namespace CALLALIN
             {
                 OnVoteSourceIDChanging(value);
                 ReportPropertyChanging("VoteSourceID");
-                _VoteSourceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _VoteSourceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("VoteSourceID");
                 OnVoteSourceIDChanged();
             }
@@ -1096,17 +1106,17 @@ namespace CALLALIN
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_Teams", "Teams")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_Teams", "Teams")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Team Team
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Team>("FootballPollModel.FK_Votes_Teams", "Teams").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Team>("FootballPollModel.FK_Votes_Teams", "Teams").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Team>("FootballPollModel.FK_Votes_Teams", "Teams").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Team>("FootballPollModel.FK_Votes_Teams", "Teams").Value = value;
             }
         }
         /// <summary>
@@ -1114,17 +1124,17 @@ namespace CALLALIN
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Team> TeamReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Team> TeamReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Team>("FootballPollModel.FK_Votes_Teams", "Teams");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Team>("FootballPollModel.FK_Votes_Teams", "Teams");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Team>("FootballPollModel.FK_Votes_Teams", "Teams", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Team>("FootballPollModel.FK_Votes_Teams", "Teams", value);
                 }
             }
         }
@@ -1135,16 +1145,16 @@ namespace CALLALIN
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_Users", "Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_Users", "Users")]
         public User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("FootballPollModel.FK_Votes_Users", "Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("FootballPollModel.FK_Votes_Users", "Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("FootballPollModel.FK_Votes_Users", "Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("FootballPollModel.FK_Votes_Users", "Users").Value = value;
             }
         }
         /// <summary>
@@ -1152,17 +1162,17 @@ namespace CALLALIN
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("FootballPollModel.FK_Votes_Users", "Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("FootballPollModel.FK_Votes_Users", "Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("FootballPollModel.FK_Votes_Users", "Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("FootballPollModel.FK_Votes_Users", "Users", value);
                 }
             }
         }
@@ -1172,17 +1182,17 @@ namespace CALLALIN
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_VoteSource", "VoteSource")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("FootballPollModel", "FK_Votes_VoteSource", "VoteSource")]
         [global::System.Xml.Serialization.SoapIgnore()]
         public VoteSource VoteSource
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VoteSource>("FootballPollModel.FK_Votes_VoteSource", "VoteSource").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VoteSource>("FootballPollModel.FK_Votes_VoteSource", "VoteSource").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VoteSource>("FootballPollModel.FK_Votes_VoteSource", "VoteSource").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VoteSource>("FootballPollModel.FK_Votes_VoteSource", "VoteSource").Value = value;
             }
         }
         /// <summary>
@@ -1190,21 +1200,415 @@ namespace CALLALIN
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<VoteSource> VoteSourceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<VoteSource> VoteSourceReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VoteSource>("FootballPollModel.FK_Votes_VoteSource", "VoteSource");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<VoteSource>("FootballPollModel.FK_Votes_VoteSource", "VoteSource");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VoteSource>("FootballPollModel.FK_Votes_VoteSource", "VoteSource", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<VoteSource>("FootballPollModel.FK_Votes_VoteSource", "VoteSource", value);
                 }
             }
         }
 
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="VoteSource")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class VoteSource : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 id
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                if (_id != value)
+                {
+                    OnidChanging(value);
+                    ReportPropertyChanging("id");
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id");
+                    OnidChanged();
+                }
+            }
+        }
+        private global::System.Int32 _id;
+        partial void OnidChanging(global::System.Int32 value);
+        partial void OnidChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String sourceName
+        {
+            get
+            {
+                return _sourceName;
+            }
+            set
+            {
+                OnsourceNameChanging(value);
+                ReportPropertyChanging("sourceName");
+                _sourceName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("sourceName");
+                OnsourceNameChanged();
+            }
+        }
+        private global::System.String _sourceName;
+        partial void OnsourceNameChanging(global::System.String value);
+        partial void OnsourceNameChanged();
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="FootballPollModel", Name="VotingPeriod")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class VotingPeriod : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 id
+        {
+            get
+            {
+                return _id;
+            }
+            set
+            {
+                if (_id != value)
+                {
+                    OnidChanging(value);
+                    ReportPropertyChanging("id");
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id");
+                    OnidChanged();
+                }
+            }
+        }
+        private global::System.Int32 _id;
+        partial void OnidChanging(global::System.Int32 value);
+        partial void OnidChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime vPeriodStart
+        {
+            get
+            {
+                return _vPeriodStart;
+            }
+            set
+            {
+                OnvPeriodStartChanging(value);
+                ReportPropertyChanging("vPeriodStart");
+                _vPeriodStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("vPeriodStart");
+                OnvPeriodStartChanged();
+            }
+        }
+        private global::System.DateTime _vPeriodStart;
+        partial void OnvPeriodStartChanging(global::System.DateTime value);
+        partial void OnvPeriodStartChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime vPeriodEnd
+        {
+            get
+            {
+                return _vPeriodEnd;
+            }
+            set
+            {
+                OnvPeriodEndChanging(value);
+                ReportPropertyChanging("vPeriodEnd");
+                _vPeriodEnd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("vPeriodEnd");
+                OnvPeriodEndChanged();
+            }
+        }
+        private global::System.DateTime _vPeriodEnd;
+        partial void OnvPeriodEndChanging(global::System.DateTime value);
+        partial void OnvPeriodEndChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String vDaysOpen
+        {
+            get
+            {
+                return _vDaysOpen;
+            }
+            set
+            {
+                OnvDaysOpenChanging(value);
+                ReportPropertyChanging("vDaysOpen");
+                _vDaysOpen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("vDaysOpen");
+                OnvDaysOpenChanged();
+            }
+        }
+        private global::System.String _vDaysOpen;
+        partial void OnvDaysOpenChanging(global::System.String value);
+        partial void OnvDaysOpenChanged();
+        #endregion
+    }
+
+    #endregion
+
+    #region ComplexTypes
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="FootballPollModel", Name="RankedTeams")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class RankedTeams : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String teamName
+        {
+            get
+            {
+                return _teamName;
+            }
+            set
+            {
+                OnteamNameChanging(value);
+                ReportPropertyChanging("teamName");
+                _teamName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("teamName");
+                OnteamNameChanged();
+            }
+        }
+        private global::System.String _teamName;
+        partial void OnteamNameChanging(global::System.String value);
+        partial void OnteamNameChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> Points
+        {
+            get
+            {
+                return _Points;
+            }
+            set
+            {
+                OnPointsChanging(value);
+                ReportPropertyChanging("Points");
+                _Points = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Points");
+                OnPointsChanged();
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _Points;
+        partial void OnPointsChanging(global::System.Nullable<global::System.Int32> value);
+        partial void OnPointsChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> FP
+        {
+            get
+            {
+                return _FP;
+            }
+            set
+            {
+                OnFPChanging(value);
+                ReportPropertyChanging("FP");
+                _FP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("FP");
+                OnFPChanged();
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _FP;
+        partial void OnFPChanging(global::System.Nullable<global::System.Int32> value);
+        partial void OnFPChanged();
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="FootballPollModel", Name="MostRecentVoteByUser")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class MostRecentVoteByUser : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime DATE
+        {
+            get
+            {
+                return _DATE;
+            }
+            set
+            {
+                OnDATEChanging(value);
+                ReportPropertyChanging("DATE");
+                _DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("DATE");
+                OnDATEChanged();
+            }
+        }
+        private global::System.DateTime _DATE;
+        partial void OnDATEChanging(global::System.DateTime value);
+        partial void OnDATEChanged();
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="FootballPollModel", Name="AllVoteDatesByUser")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class AllVoteDatesByUser : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime DATE
+        {
+            get
+            {
+                return _DATE;
+            }
+            set
+            {
+                OnDATEChanging(value);
+                ReportPropertyChanging("DATE");
+                _DATE = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("DATE");
+                OnDATEChanged();
+            }
+        }
+        private global::System.DateTime _DATE;
+        partial void OnDATEChanging(global::System.DateTime value);
+        partial void OnDATEChanged();
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmComplexTypeAttribute(NamespaceName="FootballPollModel", Name="CurrentVotesByUser")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class CurrentVotesByUser : global::System.Data.Entity.Core.Objects.DataClasses.ComplexObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String teamName
+        {
+            get
+            {
+                return _teamName;
+            }
+            set
+            {
+                OnteamNameChanging(value);
+                ReportPropertyChanging("teamName");
+                _teamName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("teamName");
+                OnteamNameChanged();
+            }
+        }
+        private global::System.String _teamName;
+        partial void OnteamNameChanging(global::System.String value);
+        partial void OnteamNameChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 Points
+        {
+            get
+            {
+                return _Points;
+            }
+            set
+            {
+                OnPointsChanging(value);
+                ReportPropertyChanging("Points");
+                _Points = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Points");
+                OnPointsChanged();
+            }
+        }
+        private global::System.Int32 _Points;
+        partial void OnPointsChanging(global::System.Int32 value);
+        partial void OnPointsChanged();
         #endregion
     }
 

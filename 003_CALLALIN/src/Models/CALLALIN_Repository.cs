@@ -5,7 +5,7 @@ using System.Web;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq.Expressions;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using CALLALIN.Services;
 
 
