@@ -104,7 +104,7 @@ namespace CALLALIN.Controllers
                 if (u.role.Trim() == "admin")
                 {
                     StringBuilder _htmlControlBar = new StringBuilder();            
-                _htmlControlBar.Append("<div align='center'><a href='/poll/createuser'>create new user</a> | <a href='/poll/editvotes'>edit votes</a> | <a href='/poll/userdetail'>manage season</a></div>");
+                _htmlControlBar.Append("<div align='center'><a href='/poll/createuser'>create new user</a> | <a href='/poll/editvotes'>edit votes</a> | <a href='/poll/seasonperiod'>manage season</a></div>");
                 ViewData["AdminControlBar"] = _htmlControlBar.ToString();
                 }
             if (u.id >= 0)

@@ -1,0 +1,1 @@
+<%@ Application Inherits="CALLALIN.MvcApplication" Language="C#" %>
