@@ -81,6 +81,11 @@ namespace CALLALIN.Tests
             Request("");
             result = (ViewResult)Controller().UserDetail();
             Assert.Contains("<td>User Name</td><td>guest</td>", (string)result.ViewData["UserDetail"]);
+
+            Request("CALLALIN_Voter=nobody");
+            result = (ViewResult)Controller().UserDetail();
+            Assert.Equal("No User Found.", result.ViewData["UserDetail"]);
+            Assert.Equal(4, ((IList<User>)result.Model).Count);
         }
 
         [Fact]
@@ -106,10 +111,15 @@ namespace CALLALIN.Tests
         }
 
         [Fact]
-        public void UpdateUserSavesTheRole()
+        public void UpdateUserSavesTheRoleOnlyForAnAdmin()
         {
+            Request("CALLALIN_Voter=msmith");
+            ViewResult result = Controller().UpdateUser(new FormCollection { { "userName", "msmith" }, { "role", "admin" } });
+            Assert.Equal("You are not authorized to edit a user.", result.ViewData["UpdateUserMessage"]);
+            Assert.Equal("voter", new CALLALIN_Repository().GetUser(4).role);
+
             Request("CALLALIN_Voter=admin");
-            ViewResult result = Controller().UpdateUser(new FormCollection { { "userName", "jdoe" }, { "role", "admin" } });
+            result = Controller().UpdateUser(new FormCollection { { "userName", "jdoe" }, { "role", "admin" } });
 
             Assert.Equal("Successfully updated - jdoe", result.ViewData["UpdateUserMessage"]);
             Assert.Equal("admin", new CALLALIN_Repository().GetUser(3).role);
@@ -146,6 +156,10 @@ namespace CALLALIN.Tests
         public void VoteStoresTwentyFiveToOnePointsAndTheVoteSource()
         {
             Request("CALLALIN_Voter=jdoe");
+            ViewResult failed = Controller().Vote(new FormCollection { { "select_to", "1,Alabama" } });
+            Assert.Equal("NoVote", failed.ViewName);
+            Assert.Contains("Problem counting your ballot", (string)failed.ViewData["NoVoteMessage"]);
+
             Assert.Equal("VoteResult", Controller().Vote(Ballot(1)).ViewName);
             Request("CALLALIN_Voter=msmith", new HttpCookie("GASF_User", "msmith"));
             Assert.Equal("VoteResult", Controller().Vote(Ballot(11)).ViewName);
@@ -171,10 +185,15 @@ namespace CALLALIN.Tests
         }
 
         [Fact]
-        public void UpdateSeasonStoresTheDatesGivenAsMonthDayYear()
+        public void UpdateSeasonStoresTheDatesGivenAsMonthDayYearOnlyForAnAdmin()
         {
-            Request("");
+            Request("CALLALIN_Voter=jdoe");
             ViewResult result = Controller().UpdateSeason(new FormCollection { { "SeasonStart", "8/29/2026" }, { "SeasonEnd", "1/12/2027" } });
+            Assert.Equal("You are not authorized to change the season.", result.ViewData["PageMessage"]);
+            Assert.Equal(DateTime.Today.AddDays(-7), new CALLALIN_Repository().GetStartOfSeason());
+
+            Request("CALLALIN_Voter=admin");
+            result = Controller().UpdateSeason(new FormCollection { { "SeasonStart", "8/29/2026" }, { "SeasonEnd", "1/12/2027" } });
 
             Assert.Equal(true, result.ViewData["SeasonIsUpdated"]);
             CALLALIN_Repository dr = new CALLALIN_Repository();

@@ -30,7 +30,7 @@ namespace CALLALIN.Controllers
 
 
             _htmlTopTwentyFivePoll.Append("<div class='ContentHolder'>");
-            _htmlTopTwentyFivePoll.Append("<table  class='Table' width='100%' border='0' cellpadding='3' cellspacing='1'><tr><td colspan='4' align='center' class='TitleRow'><span class='headerRed' style='color:#ffffff'><b>ZALVIFEN POLL</b></span></td></tr><tr class='HeaderRow'><td  ><b>Rank</b></td><td ><b>Team</b></td><td ><b>Points</b></td><td ><b>First Place Votes</b></td</tr>");
+            _htmlTopTwentyFivePoll.Append("<table  class='Table' width='100%' border='0' cellpadding='3' cellspacing='1'><tr><td colspan='4' align='center' class='TitleRow'><span class='headerRed' style='color:#ffffff'><b>ZALVIFEN POLL</b></span></td></tr><tr class='HeaderRow'><td  ><b>Rank</b></td><td ><b>Team</b></td><td ><b>Points</b></td><td ><b>First Place Votes</b></td></tr>");
             foreach (RankedTeams p in poll)
             {
                 if (index < 26)
@@ -98,6 +98,11 @@ namespace CALLALIN.Controllers
             {
                 ViewData["PageMessage"] += "Problem retrieving user.  :(";
                 return View();
+            }
+            if (u == null)
+            {
+                ViewData["UserDetail"] = "No User Found.";
+                return View(dr.GetUserLIst());
             }
 
 
@@ -209,6 +214,12 @@ namespace CALLALIN.Controllers
             try
             {
                 CALLALIN_Repository dr = new CALLALIN_Repository();
+                User cUser = dr.GetCurrentUser();
+                if (cUser == null || cUser.role.Trim() != "admin")
+                {
+                    ViewData["UpdateUserMessage"] = "You are not authorized to edit a user.";
+                    return View();
+                }
                 String userName;
                 String role;
                 userName = fc["userName"].Trim();
@@ -231,6 +242,7 @@ namespace CALLALIN.Controllers
             }
             catch (Exception)
             {
+                ViewData["UpdateUserMessage"] = "We were unable to update the user - " + fc["userName"];
                 return View();
 
             }
@@ -349,7 +361,8 @@ namespace CALLALIN.Controllers
             }
             catch (Exception ex)
             {
-                return View(ex.Message);
+                ViewData["NoVoteMessage"] = "Problem counting your ballot.  :( " + ex.Message;
+                return View("NoVote");
             }
            
         }
@@ -385,15 +398,28 @@ namespace CALLALIN.Controllers
             SeasonEnd = fc["SeasonEnd"];
             ViewData["sentStartDate"] = SeasonStart;
             ViewData["sentEndDate"] = SeasonEnd;
+            User cUser = dr.GetCurrentUser();
+            if (cUser == null || cUser.role.Trim() != "admin")
+            {
+                ViewData["PageMessage"] = "You are not authorized to change the season.";
+                return View();
+            }
 
-            String[] startDates = SeasonStart.Split('/');
-            DateTime startDate = new DateTime(int.Parse(startDates[2]), int.Parse(startDates[0]), int.Parse(startDates[1]));
-            ViewData["SeasonIsUpdated"] = dr.UpdateStartOfSeason(startDate);
+            try
+            {
+                String[] startDates = SeasonStart.Split('/');
+                DateTime startDate = new DateTime(int.Parse(startDates[2]), int.Parse(startDates[0]), int.Parse(startDates[1]));
+                ViewData["SeasonIsUpdated"] = dr.UpdateStartOfSeason(startDate);
             
 
-            String[] endDates = SeasonEnd.Split('/');
-            DateTime endDate = new DateTime(int.Parse(endDates[2]), int.Parse(endDates[0]), int.Parse(endDates[1]));
-            ViewData["SeasonIsUpdated"] = dr.UpdateEndOfSeason(endDate);
+                String[] endDates = SeasonEnd.Split('/');
+                DateTime endDate = new DateTime(int.Parse(endDates[2]), int.Parse(endDates[0]), int.Parse(endDates[1]));
+                ViewData["SeasonIsUpdated"] = (bool)ViewData["SeasonIsUpdated"] & dr.UpdateEndOfSeason(endDate);
+            }
+            catch (Exception)
+            {
+                ViewData["SeasonIsUpdated"] = false;
+            }
 
             DateTime firstDate = dr.GetStartOfSeason(1);
             DateTime secondDate = dr.GetEndOfSeason(1);
