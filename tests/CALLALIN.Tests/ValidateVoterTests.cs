@@ -15,7 +15,7 @@ namespace CALLALIN.Tests
 
             Request("", new HttpCookie("CALLALIN_Voter", "CALLALIN_Voter=jdoe"));
             Assert.True(ValidateVoter.IsValidVoter());
-            Assert.Equal("true", HttpContext.Current.Session["IsValidVoter"]);
+            Assert.Equal("true", HttpContext.Current.Session["IsValidVoterCALLALIN_Voter=jdoe"]);
 
             Request("", new HttpCookie("GASF_User", "msmith"));
             Assert.True(ValidateVoter.IsValidVoter());
@@ -39,6 +39,7 @@ namespace CALLALIN.Tests
             Request("");
             Assert.True(ValidateVoter.IsUserAdmin("admin"));
             Assert.False(ValidateVoter.IsUserAdmin("jdoe"));
+            Assert.False(ValidateVoter.IsUserAdmin("nobody"));
         }
     }
 }

@@ -91,7 +91,7 @@ namespace CALLALIN.Services
             try
             {
                 HttpCookie newCookie = new HttpCookie("CALLALIN_Voter");
-                HttpContext.Current.Response.Cookies.Clear();
+                HttpContext.Current.Response.Cookies.Remove("CALLALIN_Voter");
                 HttpContext.Current.Response.Cookies.Add(newCookie);
                 newCookie.Values.Add("CALLALIN_Voter", EncryptedUserName);
                 DateTime dtExpiry = DateTime.Now.AddDays(7);
@@ -108,9 +108,9 @@ namespace CALLALIN.Services
         {
             try
             {
-                if (HttpContext.Current.Session["IsValidVoter"] != null)
+                if (HttpContext.Current.Session["IsValidVoter" + EncryptedUserName] != null)
                 {
-                    if (HttpContext.Current.Session["IsValidVoter"].ToString() == "true")
+                    if (HttpContext.Current.Session["IsValidVoter" + EncryptedUserName].ToString() == "true")
                     {
                         return true;
                     }
@@ -124,7 +124,7 @@ namespace CALLALIN.Services
                     string UserName = ValidateVoter.DecryptUser(EncryptedUserName);
                     if (ValidateVoter.IsUserInSystem(UserName))
                     {
-                        HttpContext.Current.Session["IsValidVoter"] = "true";
+                        HttpContext.Current.Session["IsValidVoter" + EncryptedUserName] = "true";
                         return true;
                     }
                     else
@@ -161,7 +161,7 @@ namespace CALLALIN.Services
             {
                 CALLALIN_Repository repo = new CALLALIN_Repository();
                 User user = repo.GetCurrentUser(userName);
-                if (user.role == "admin")
+                if (user != null && user.role == "admin")
                 {
                     return true;
                 }
