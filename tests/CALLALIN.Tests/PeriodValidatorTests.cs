@@ -16,6 +16,7 @@ namespace CALLALIN.Tests
 
             Assert.Equal(DayOfWeek.Sunday, start.DayOfWeek);
             Assert.Equal(DayOfWeek.Saturday, end.DayOfWeek);
+            Assert.Equal(new[] { start.Date, end.Date }, new[] { start, end });
             Assert.Equal(6, (end.Date - start.Date).Days);
             Assert.InRange(DateTime.Today, start.Date, end.Date);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using CALLALIN.Models;
 using CALLALIN.Services;
 using Xunit;
@@ -64,6 +65,11 @@ namespace CALLALIN.Tests
             CALLALIN_Repository dr = new CALLALIN_Repository();
             Assert.Equal(2, dr.GetUserID("admin"));
             Assert.Equal(-1, dr.GetUserID("nobody"));
+
+            Request("", new HttpCookie("CALLALIN_Voter", "CALLALIN_Voter=jdoe"));
+            Assert.Equal(3, dr.GetUserID());
+            Request("");
+            Assert.Equal(-1, dr.GetUserID());
         }
     }
 }

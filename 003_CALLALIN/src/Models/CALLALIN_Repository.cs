@@ -50,7 +50,7 @@ namespace CALLALIN.Models
 
         public int GetUserID()
         {
-            String userCookie = System.Web.HttpContext.Current.Request.Cookies["CALLALIN_Voter"].ToString();
+            String userCookie = System.Web.HttpContext.Current.Request.Cookies["CALLALIN_Voter"]?.Values["CALLALIN_Voter"];
             return GetUserID(userCookie);
         }
 
@@ -122,7 +122,7 @@ namespace CALLALIN.Models
         public string[] GetAllowedDaysToVote(int season)
         {
             //returns the days of the week that are open for voting.
-            string daysToVote = fpE.VotingPeriods.Where(VotingPeriod => VotingPeriod.id == 1).Select(VotingPeriod => VotingPeriod.vDaysOpen).FirstOrDefault();
+            string daysToVote = fpE.VotingPeriods.Where(VotingPeriod => VotingPeriod.id == season).Select(VotingPeriod => VotingPeriod.vDaysOpen).FirstOrDefault();
             char[] splitDaysOn = { ',' };
             string[] daysArray = daysToVote.Split(splitDaysOn);
             return daysArray;

@@ -15,7 +15,7 @@ namespace CALLALIN.Services
         {
             try
             {
-                DateTime dt = System.DateTime.Now;
+                DateTime dt = System.DateTime.Today;
                 int daysToSubtract = (-(int)dt.DayOfWeek) % 7;
                 DateTime startOfWeek = dt.AddDays(daysToSubtract);
 
@@ -31,7 +31,7 @@ namespace CALLALIN.Services
         {
             try
             {
-                DateTime dt = System.DateTime.Now;
+                DateTime dt = System.DateTime.Today;
                 int daysToAdd = (6 - (int)dt.DayOfWeek) % 7;
                 DateTime endOfWeek = dt.AddDays(daysToAdd);
 
