@@ -4,7 +4,7 @@
 # listens on the next port. Runs in the foreground; Ctrl-C stops both.
 set -euo pipefail
 cd "$(dirname "$0")"
-site="$PWD/003_CALLALIN/src"
+site="$PWD/CALLALIN"
 port="${CALLALIN_PORT:-8080}"
 fastcgi_port=$((port + 1))
 
