@@ -102,7 +102,7 @@ namespace CALLALIN.Controllers
             if (u == null)
             {
                 ViewData["UserDetail"] = "No User Found.";
-                return View(dr.GetUserLIst());
+                return View(dr.GetUserList());
             }
 
 
@@ -157,7 +157,7 @@ namespace CALLALIN.Controllers
 
 
                 //*  User List  *//
-                IList<User> users = dr.GetUserLIst();
+                IList<User> users = dr.GetUserList();
                 return View(users);
             }
             return View();
@@ -179,7 +179,7 @@ namespace CALLALIN.Controllers
                 if (cUser.role.Trim() != "admin")
                 {
                     ViewData["PageMessage"] = "You are not authorized to edit a user.<br />";
-                    users = dr.GetUserLIst();
+                    users = dr.GetUserList();
                     return View("UserDetail",users);
                 }
 
@@ -197,7 +197,7 @@ namespace CALLALIN.Controllers
             catch (Exception ex)
             {
                 ViewData["PageMessage"] = "Problem updating user.  :( <br />"+ex.Message;
-                users = dr.GetUserLIst();
+                users = dr.GetUserList();
                 return View("UserDetail", users);//*  User List  *//
 
             }
@@ -283,7 +283,7 @@ namespace CALLALIN.Controllers
                 return View("NoVote");
             }
 
-            ViewData["select_from"] = Generateselect_from();
+            ViewData["select_from"] = GenerateSelectFrom();
 
 
 
@@ -319,7 +319,7 @@ namespace CALLALIN.Controllers
 
                 int iTID;
                 int iPoints = 25;
-                Boolean FisrtPlaceVote = true;
+                Boolean FirstPlaceVote = true;
 
                 List<Vote> _votes = new List<Vote>();
 
@@ -333,8 +333,8 @@ namespace CALLALIN.Controllers
                         thisVote.Points = iPoints;
                         thisVote.UserID = thisUser.id;
                         thisVote.Date = DateTime.Now;
-                        if (FisrtPlaceVote)
-                            { thisVote.FirstPlaceVotes = 1; FisrtPlaceVote = false; }
+                        if (FirstPlaceVote)
+                            { thisVote.FirstPlaceVotes = 1; FirstPlaceVote = false; }
 
                         thisVote.VoteSourceID = IdentifySource.GetVoteSource();
                         
@@ -432,22 +432,22 @@ namespace CALLALIN.Controllers
         }
         /*  END  SEASON  */
         #endregion
-        static List<SelectListItem> Generateselect_from()
+        static List<SelectListItem> GenerateSelectFrom()
         {
             CALLALIN_Repository dr = new CALLALIN_Repository();
-            var dataTable = dr.FindAllTeams();
+            var teams = dr.FindAllTeams();
             IList<SelectListItem> li;
             li = new List<SelectListItem>();
-            foreach (Team t in dataTable)
+            foreach (Team t in teams)
             {
-                SelectListItem li2;
+                SelectListItem item;
                
 
-                li2 = new SelectListItem();
-                li2.Text = t.teamName;
+                item = new SelectListItem();
+                item.Text = t.teamName;
                 
-                li2.Value = t.id.ToString();
-                li.Add(li2);
+                item.Value = t.id.ToString();
+                li.Add(item);
 
               
              }

@@ -36,9 +36,9 @@ namespace CALLALIN.Models
         {
             try
             {
-                var _thisUSer = fpE.Users.Where(Users => Users.id == thisUser.id).Single();
-                _thisUSer.userName = thisUser.userName;
-                _thisUSer.role = thisUser.role;
+                var _thisUser = fpE.Users.Where(Users => Users.id == thisUser.id).Single();
+                _thisUser.userName = thisUser.userName;
+                _thisUser.role = thisUser.role;
                 fpE.SaveChanges();
                 return true;
             }
@@ -70,7 +70,7 @@ namespace CALLALIN.Models
 
         }
 
-        public IList<User> GetUserLIst()
+        public IList<User> GetUserList()
         {
             return fpE.Users.ToList();
         }
@@ -206,8 +206,8 @@ namespace CALLALIN.Models
                 {
                     if (System.Web.HttpContext.Current.Request.Cookies["CALLALIN_Voter"].Value.Length > 0)
                     {
-                        String Cookies = System.Web.HttpContext.Current.Request.Cookies["CALLALIN_Voter"].Value;
-                        CALLALIN_voterName = Cookies.Split('=')[1];
+                        String cookieValue = System.Web.HttpContext.Current.Request.Cookies["CALLALIN_Voter"].Value;
+                        CALLALIN_voterName = cookieValue.Split('=')[1];
                     }
                 }
             }
