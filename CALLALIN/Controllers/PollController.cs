@@ -89,7 +89,7 @@ namespace CALLALIN.Controllers
         public ActionResult UserDetail(int UserId = 2)
         {
             CALLALIN_Repository dr = new CALLALIN_Repository();
-            User u = new User();
+            User u;
             try
             {
                 u = dr.GetCurrentUser();
@@ -171,7 +171,7 @@ namespace CALLALIN.Controllers
             CALLALIN_Repository dr = new CALLALIN_Repository();
 
             //*  User List  *//
-            User cUser = new User();
+            User cUser;
             IList<User> users;
             try
             {
@@ -183,12 +183,9 @@ namespace CALLALIN.Controllers
                     return View("UserDetail",users);
                 }
 
-                User uToEdit = new User();
-                uToEdit = dr.GetCurrentUser(Request.QueryString["u"], false);
+                User uToEdit = dr.GetCurrentUser(Request.QueryString["u"], false);
 
-                List<Role> rL = new List<Role>();
-
-                rL = dr.GetRolesList();
+                List<Role> rL = dr.GetRolesList();
 
                 ViewData["RolesList"] = rL;
 
@@ -220,10 +217,8 @@ namespace CALLALIN.Controllers
                     ViewData["UpdateUserMessage"] = "You are not authorized to edit a user.";
                     return View();
                 }
-                String userName;
-                String role;
-                userName = fc["userName"].Trim();
-                role = fc["role"].Trim();
+                String userName = fc["userName"].Trim();
+                String role = fc["role"].Trim();
 
                 User us = dr.GetCurrentUser(userName, false);//false to keep from setting cookie.
 
@@ -392,10 +387,8 @@ namespace CALLALIN.Controllers
         {
             CALLALIN_Repository dr = new CALLALIN_Repository();
 
-            String SeasonStart;
-            String SeasonEnd;
-            SeasonStart = fc["SeasonStart"];
-            SeasonEnd = fc["SeasonEnd"];
+            String SeasonStart = fc["SeasonStart"];
+            String SeasonEnd = fc["SeasonEnd"];
             ViewData["sentStartDate"] = SeasonStart;
             ViewData["sentEndDate"] = SeasonEnd;
             User cUser = dr.GetCurrentUser();
@@ -436,14 +429,10 @@ namespace CALLALIN.Controllers
         {
             CALLALIN_Repository dr = new CALLALIN_Repository();
             var teams = dr.FindAllTeams();
-            IList<SelectListItem> li;
-            li = new List<SelectListItem>();
+            List<SelectListItem> li = new List<SelectListItem>();
             foreach (Team t in teams)
             {
-                SelectListItem item;
-               
-
-                item = new SelectListItem();
+                SelectListItem item = new SelectListItem();
                 item.Text = t.teamName;
                 
                 item.Value = t.id.ToString();
@@ -451,7 +440,7 @@ namespace CALLALIN.Controllers
 
               
              }
-           return li.ToList();
+           return li;
         }
         static bool IsItOKToVote()
         {

@@ -19,12 +19,9 @@ namespace CALLALIN.Models
 
         public User GetUser(int UserID)
         {
-            User _user;
             try
             {
-
-                _user = fpE.Users.Where(User => User.id == UserID).FirstOrDefault();
-                return _user;
+                return fpE.Users.Where(User => User.id == UserID).FirstOrDefault();
             }
             catch (Exception)
             {
@@ -56,12 +53,9 @@ namespace CALLALIN.Models
 
         public int GetUserID(string UserName)
         {
-            int _userID;
-
             try
             {
-                _userID = fpE.Users.Where(Users => Users.userName == UserName).Select(Users => Users.id).First();
-                return _userID;
+                return fpE.Users.Where(Users => Users.userName == UserName).Select(Users => Users.id).First();
             }
             catch (Exception)
             {
@@ -89,11 +83,9 @@ namespace CALLALIN.Models
 
         public IQueryable<Team> FindAllTeams()
         {
-            IQueryable<Team> tdbRecords;
             try
             {
-                tdbRecords = fpE.Teams.OrderBy(t => t.teamName);
-                return tdbRecords;
+                return fpE.Teams.OrderBy(t => t.teamName);
             }
             catch (Exception)
             {
@@ -123,9 +115,7 @@ namespace CALLALIN.Models
         {
             //returns the days of the week that are open for voting.
             string daysToVote = fpE.VotingPeriods.Where(VotingPeriod => VotingPeriod.id == season).Select(VotingPeriod => VotingPeriod.vDaysOpen).FirstOrDefault();
-            char[] splitDaysOn = { ',' };
-            string[] daysArray = daysToVote.Split(splitDaysOn);
-            return daysArray;
+            return daysToVote.Split(',');
         }
 
         public string[] GetAllowedDaysToVote()
@@ -143,7 +133,7 @@ namespace CALLALIN.Models
         public DateTime GetStartOfSeason()
         {
             //Defults to the first season, for when there is only one.
-            return GetStartOfSeason(1); ;
+            return GetStartOfSeason(1);
         }
         public DateTime GetEndOfSeason(int season)
         {
@@ -269,8 +259,7 @@ namespace CALLALIN.Models
 
 
             
-            DateTime mostRecentVote;
-            mostRecentVote = new DateTime();
+            DateTime mostRecentVote = new DateTime();
 
             try
             {
@@ -295,8 +284,7 @@ namespace CALLALIN.Models
         internal List<Role> GetRolesList()
         {
             FootballPollEntities fp = new FootballPollEntities();
-            List<Role> rL = fp.Roles.ToList();
-            return rL;
+            return fp.Roles.ToList();
             
         }
     }
